@@ -4,18 +4,12 @@ using UnityEngine;
 /// Plays one chord at a time: four clips, one on each AudioSource, chosen by the root and chord
 /// type held on CodeManager's codeScript.
 /// </summary>
-public class StringsScript : MonoBehaviour {
+public partial class StringsScript : MonoBehaviour {
 
-	public AudioSource AS1; 
-	public AudioSource AS2;
-	public AudioSource AS3; 
-	public AudioSource AS4;
-	public GameObject CodeManager;
 	/// <summary>
 	/// Suffix 1 marks the lower octave and 2 the upper one; every chord draws its four clips from
 	/// this set.
 	/// </summary>
-	public AudioClip strings_d1, strings_e1, strings_f1, strings_g1, strings_a1, strings_b1, strings_d1_sharp, strings_f1_sharp, strings_g1_sharp, strings_a1_sharp, strings_c2, strings_d2, strings_e2, strings_f2, strings_g2, strings_a2, strings_c2_sharp, strings_d2_sharp, strings_f2_sharp, strings_g2_sharp;
 
 	/// <summary>
 	/// Only under_btn_int == 20 produces sound; any other type, or a root value with no branch
