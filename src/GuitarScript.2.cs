@@ -1709,13 +1709,13 @@ public partial class GuitarScript : MonoBehaviour {
 				AS2.PlayOneShot(guitar_d2);
 				AS3.PlayOneShot(guitar_f2_sharp);
 				AS4.PlayOneShot(guitar_a2);
-			} else if(CodeManager.GetComponent<codeScript>().under_btn_int == 10) {
+			} else if(CodeManager.GetComponent<codeScript>().under_btn_int == 11) {
 // A# B D F
 				AS1.PlayOneShot(guitar_a1_sharp);
 				AS2.PlayOneShot(guitar_b1);
 				AS3.PlayOneShot(guitar_d2);
 				AS4.PlayOneShot(guitar_f2);
-			} else if(CodeManager.GetComponent<codeScript>().under_btn_int == 11) {
+			} else if(CodeManager.GetComponent<codeScript>().under_btn_int == 10) {
 // A# C D F G#
 				AS1.PlayOneShot(guitar_a1_sharp);
 				AS2.PlayOneShot(guitar_c2);

@@ -1832,14 +1832,14 @@ public partial class GuitarScript : MonoBehaviour {
 				AS1.PlayOneShot(guitar_a2_sharp);
 
 			}
-			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 10){
+			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 11){
 				AS2.PlayOneShot(guitar_b1);
 				AS3.PlayOneShot(guitar_d2);
 				AS4.PlayOneShot(guitar_f2);
 				AS1.PlayOneShot(guitar_a2_sharp);
 
 			}
-			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 11){
+			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 10){
 				AS2.PlayOneShot(guitar_c2);
 				AS3.PlayOneShot(guitar_d2);
 				AS4.PlayOneShot(guitar_f2);

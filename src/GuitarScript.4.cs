@@ -2144,7 +2144,7 @@ public partial class GuitarScript : MonoBehaviour
                 AS2.PlayOneShot(guitar_d2);
             }
 
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
             {
                 AS3.PlayOneShot(guitar_d2);
                 AS4.PlayOneShot(guitar_f2);
@@ -2153,7 +2153,7 @@ public partial class GuitarScript : MonoBehaviour
 
             }
 
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
             {
                 AS3.PlayOneShot(guitar_d1);
                 AS4.PlayOneShot(guitar_f1);

@@ -168,20 +168,14 @@ public partial class GuitarScript : MonoBehaviour
 
         else if (CodeManager.GetComponent<codeScript>().up_btn_int == 3)
         {
-            // Group for up_btn_int 3. It has blocks for under_btn_int 2 to 6, 8 to 11 and 14 to
-            // 22. Values 7, 12 and 13 play nothing.
+            // Group for up_btn_int 3. It has sounding blocks for under_btn_int 3 to 6, 8 to 11 and
+            // 14 to 22. Values 1, 2, 7, 12 and 13 play nothing.
             if(CodeManager.GetComponent<codeScript>().under_btn_int == 1)
             {
 
             }
             else if (CodeManager.GetComponent<codeScript>().under_btn_int == 2)
             {
-                // This block uses only three sources, AS1 to AS3. AS4 and AS5 start nothing new,
-                // so whatever they last played keeps decaying underneath.
-                AS1.PlayOneShot(guitar_c1);
-                AS2.PlayOneShot(guitar_d1_sharp);
-                AS3.PlayOneShot(guitar_g1);
-
             }
             else if (CodeManager.GetComponent<codeScript>().under_btn_int == 3)
             {
@@ -1581,16 +1575,14 @@ public partial class GuitarScript : MonoBehaviour
                 AS2.PlayOneShot(guitar_d2);
                 AS3.PlayOneShot(guitar_f2_sharp);
             }
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
             {
-                // In this group under_btn_int 10 uses four sources and leaves AS5 alone. The
-                // five-source block here is under 11, the reverse of the other groups.
                 AS4.PlayOneShot(guitar_f1);
                 AS1.PlayOneShot(guitar_a1_sharp);
                 AS2.PlayOneShot(guitar_b1);
                 AS3.PlayOneShot(guitar_d2);
             }
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
             {
                 // Five-note block: AS5 takes the second-lowest recording, between AS4 and AS1.
                 AS4.PlayOneShot(guitar_f1);

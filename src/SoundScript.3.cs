@@ -1964,14 +1964,14 @@ public partial class SoundScript : MonoBehaviour
                 AS4.PlayOneShot(piano_a2);
                 AS1.PlayOneShot(piano_a2_sharp);
             }
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
             {
                 AS2.PlayOneShot(piano_b1);
                 AS3.PlayOneShot(piano_d2);
                 AS4.PlayOneShot(piano_f2);
                 AS1.PlayOneShot(piano_a2_sharp);
             }
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
             {
                 AS2.PlayOneShot(piano_c2);
                 AS3.PlayOneShot(piano_d2);

@@ -1749,9 +1749,8 @@ public partial class SoundScript : MonoBehaviour
 
 		else if (CodeManager.GetComponent<codeScript>().up_btn_int == 12)
 		{
-			// Every chord in this block contains piano_a1_sharp, except branch 10, which contains
-			// piano_a2_sharp. In this block branch 10 sounds four samples and branch 11 five, so
-			// here branch 11 is the one that reaches AS5.
+			// Every chord in this block contains piano_a1_sharp, except branch 11, which contains
+			// piano_a2_sharp. Branch 10, a five-note type, is the one here that reaches AS5.
 			if (CodeManager.GetComponent<codeScript>().under_btn_int == 1)
 			{
 				AS3.PlayOneShot(piano_f1);
@@ -1812,14 +1811,14 @@ public partial class SoundScript : MonoBehaviour
 				AS1.PlayOneShot(piano_a1_sharp);
 				AS2.PlayOneShot(piano_d2);
 			}
-			else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
+			else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
 			{
 				AS3.PlayOneShot(piano_d2);
 				AS4.PlayOneShot(piano_f2);
 				AS1.PlayOneShot(piano_a2_sharp);
 				AS2.PlayOneShot(piano_b2);
 			}
-			else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
+			else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
 			{
 				AS3.PlayOneShot(piano_d1);
 				AS4.PlayOneShot(piano_f1);

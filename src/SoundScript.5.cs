@@ -203,8 +203,8 @@ public partial class SoundScript : MonoBehaviour
 		{
 		// Every chord in this block contains E, so up_btn_int 3 is the E root. The root blocks are
 		// tested in the order 1, 3, 4, 2, then 5 to 12. Each block tests a different value, so
-		// this order never changes which chord plays. Here under_btn_int 1 is matched but left
-		// empty.
+		// this order never changes which chord plays. Here under_btn_int 1 and 2 are matched but
+		// left empty.
 		if(CodeManager.GetComponent<codeScript>().under_btn_int == 1)
 		{
 	
@@ -212,9 +212,6 @@ public partial class SoundScript : MonoBehaviour
 
 		else if(CodeManager.GetComponent<codeScript>().under_btn_int == 2)
 		{
-               AS1.PlayOneShot(piano_c1);
-               AS2.PlayOneShot(piano_d1_sharp);
-               AS3.PlayOneShot(piano_g1);
 		}
 			
 		else if(CodeManager.GetComponent<codeScript>().under_btn_int == 3)
@@ -1735,7 +1732,7 @@ public partial class SoundScript : MonoBehaviour
                AS3.PlayOneShot(piano_f2_sharp);
 			}	
 			
-			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 10)
+			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 11)
 			{
                AS4.PlayOneShot(piano_f1);
                AS1.PlayOneShot(piano_a1_sharp);
@@ -1743,7 +1740,7 @@ public partial class SoundScript : MonoBehaviour
                AS3.PlayOneShot(piano_d2);
 			}
 			
-			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 11)
+			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 10)
 			{
                AS4.PlayOneShot(piano_f1);
                AS5.PlayOneShot(piano_g1_sharp);

@@ -1901,14 +1901,14 @@ public partial class StringsScript : MonoBehaviour {
                 AS3.PlayOneShot(strings_f2_sharp);
                 AS4.PlayOneShot(strings_a2);
             }
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
             {
                 AS1.PlayOneShot(strings_a1_sharp);
                 AS2.PlayOneShot(strings_b1);
                 AS3.PlayOneShot(strings_d2);
                 AS4.PlayOneShot(strings_f2);
             }
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
             {
                 AS1.PlayOneShot(strings_a1_sharp);
                 AS2.PlayOneShot(strings_c2);

@@ -1851,14 +1851,14 @@ public void Play_Sound_2()
 				AS4.PlayOneShot(strings_a2);
 				AS1.PlayOneShot(strings_a2_sharp);
  			}else
- 			if(CodeManager.GetComponent<codeScript>().under_btn_int == 10)
+ 			if(CodeManager.GetComponent<codeScript>().under_btn_int == 11)
  			{
  				AS2.PlayOneShot(strings_b1);
 				AS3.PlayOneShot(strings_d2);
 				AS4.PlayOneShot(strings_f2);
 				AS1.PlayOneShot(strings_a2_sharp);
  			}else
- 			if(CodeManager.GetComponent<codeScript>().under_btn_int == 11)
+ 			if(CodeManager.GetComponent<codeScript>().under_btn_int == 10)
  			{
  				AS2.PlayOneShot(strings_c2);
 				AS3.PlayOneShot(strings_d2);

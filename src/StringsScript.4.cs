@@ -1865,7 +1865,7 @@ public partial class StringsScript : MonoBehaviour
                 AS1.PlayOneShot(strings_a1_sharp);
                 AS2.PlayOneShot(strings_d2);
             }
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
             {
                 AS3.PlayOneShot(strings_d2);
                 AS4.PlayOneShot(strings_f2);
@@ -1873,7 +1873,7 @@ public partial class StringsScript : MonoBehaviour
                 AS2.PlayOneShot(strings_b2);
                 
             }
-            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 11)
+            else if (CodeManager.GetComponent<codeScript>().under_btn_int == 10)
             {
                 // Five clips, with AS5 taking the third one listed.
                 AS3.PlayOneShot(strings_d1);

@@ -16,8 +16,8 @@ public partial class StringsScript : MonoBehaviour {
 		// CodeManager must carry a codeScript component. If it does not, GetComponent returns null
 		// and reading up_btn_int throws NullReferenceException. Every branch tests a different
 		// value of the same field, so their order (1, 3, 4, 2, 5 and so on) does not change which
-		// one runs. Each branch shares one note name across its sounding cases: 1 C, 2 D, 3 E
-		// (apart from case 2), 4 F, 5 G, 6 A, 7 B, 8 C#, 9 D#, 10 F#, 11 G#, 12 A#.
+		// one runs. Each branch shares one note name across its sounding cases: 1 C, 2 D, 3 E,
+		// 4 F, 5 G, 6 A, 7 B, 8 C#, 9 D#, 10 F#, 11 G#, 12 A#.
 		if (CodeManager.GetComponent<codeScript>().up_btn_int==1){
 			// Cases 1 and 2 here are empty blocks. They end the chain without sounding anything.
 			// Every sounding case in this branch includes a C sample (C2, or C1 in case 20).
@@ -153,18 +153,11 @@ public partial class StringsScript : MonoBehaviour {
 			}
 
 			else if (CodeManager.GetComponent<codeScript>().up_btn_int==3){
-				// Case 1 is an empty block. Every case from 3 onward includes an E sample, either
-				// E1 or E2.
+				// Cases 1 and 2 are empty blocks. Every case from 3 onward includes an E sample,
+				// either E1 or E2.
 				if (CodeManager.GetComponent<codeScript>().under_btn_int==1){
 				}
 				else if(CodeManager.GetComponent<codeScript>().under_btn_int==2){
-					// This is the only branch where under_btn_int 2 makes a sound. It plays a
-					// three-note set on AS1 to AS3 and leaves AS4 free. This set holds no E
-					// sample, unlike every other case in this branch. Branch 1 has an empty case 2
-					// and the other branches have none, so 2 is silent there.
-					AS1.PlayOneShot (strings_c1);
-					AS2.PlayOneShot (strings_d1_sharp);
-					AS3.PlayOneShot (strings_g1);
 				}
 				else if (CodeManager.GetComponent<codeScript>().under_btn_int==3){
 					AS4.PlayOneShot (strings_d2);
