@@ -59,7 +59,7 @@ public static class Program
         string line;
         while ((line = Console.ReadLine()) != null)
         {
-            var words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             int n = 0;
             if (words.Length == 1 && words[0] == "piano")
                 switcher.Switch_Piano();
