@@ -51,11 +51,17 @@ public static class Program
         return switcher;
     }
 
+    /// <summary>The five play buttons, SoundPlay_1 to SoundPlay_5, in order.</summary>
+    public static Action[] PlayButtons(SoundSwitchScript switcher)
+    {
+        return new Action[] { switcher.SoundPlay_1, switcher.SoundPlay_2, switcher.SoundPlay_3, switcher.SoundPlay_4, switcher.SoundPlay_5 };
+    }
+
     public static void Main()
     {
         var switcher = BuildScene();
         var code = switcher.CodeManager.GetComponent<codeScript>();
-        var plays = new Action[] { switcher.SoundPlay_1, switcher.SoundPlay_2, switcher.SoundPlay_3, switcher.SoundPlay_4, switcher.SoundPlay_5 };
+        var plays = PlayButtons(switcher);
         string line;
         while ((line = Console.ReadLine()) != null)
         {

@@ -33,7 +33,7 @@ public class ChordTests
     {
         var switcher = Program.BuildScene();
         var code = switcher.CodeManager.GetComponent<codeScript>();
-        var buttons = Scene.Buttons(switcher);
+        var buttons = Program.PlayButtons(switcher);
         var wrong = new List<string>();
         for (int instrument = 0; instrument < 3; instrument++)
         {

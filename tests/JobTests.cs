@@ -37,7 +37,7 @@ public class JobTests
         code.up_btn_int = root;
         code.under_btn_int = type;
 
-        Assert.Equal(expected, Scene.Printed(Scene.Buttons(switcher)[button - 1]));
+        Assert.Equal(expected, Scene.Printed(Program.PlayButtons(switcher)[button - 1]));
     }
 
     [Fact]
@@ -52,7 +52,7 @@ public class JobTests
             {
                 code.up_btn_int = root;
                 code.under_btn_int = type;
-                foreach (var button in Scene.Buttons(switcher))
+                foreach (var button in Program.PlayButtons(switcher))
                     Assert.Empty(Scene.Printed(button));
             }
         }
@@ -69,7 +69,7 @@ public class JobTests
         var code = switcher.CodeManager.GetComponent<codeScript>();
         code.up_btn_int = 1;
         code.under_btn_int = 20;
-        foreach (var button in Scene.Buttons(switcher))
+        foreach (var button in Program.PlayButtons(switcher))
             Assert.Empty(Scene.Printed(button));
     }
 }

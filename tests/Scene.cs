@@ -27,11 +27,6 @@ static class Scene
         return writer.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
     }
 
-    public static Action[] Buttons(SoundSwitchScript switcher)
-    {
-        return new Action[] { switcher.SoundPlay_1, switcher.SoundPlay_2, switcher.SoundPlay_3, switcher.SoundPlay_4, switcher.SoundPlay_5 };
-    }
-
     public static Action[] Instruments(SoundSwitchScript switcher)
     {
         return new Action[] { switcher.Switch_Piano, switcher.Switch_Guitar, switcher.Switch_Strings };
