@@ -1009,7 +1009,7 @@ public partial class GuitarScript : MonoBehaviour
             {
                 AS4.PlayOneShot(guitar_e1);
                 AS3.PlayOneShot(guitar_g1_sharp);
-                AS1.PlayOneShot(guitar_a2);
+                AS1.PlayOneShot(guitar_a1);
                 AS2.PlayOneShot(guitar_c2_sharp);
             }
 

@@ -212,7 +212,7 @@ public partial class GuitarScript : MonoBehaviour
                 AS4.PlayOneShot(guitar_d1);
                 AS1.PlayOneShot(guitar_e1);
                 AS2.PlayOneShot(guitar_g1_sharp);
-                AS3.PlayOneShot(guitar_c1);
+                AS3.PlayOneShot(guitar_c2);
             }
             else if (CodeManager.GetComponent<codeScript>().under_btn_int == 9)
             {
@@ -738,7 +738,7 @@ public partial class GuitarScript : MonoBehaviour
             else if (CodeManager.GetComponent<codeScript>().under_btn_int == 4)
             {
                 AS3.PlayOneShot(guitar_g1_sharp);
-                AS1.PlayOneShot(guitar_a2);
+                AS1.PlayOneShot(guitar_a1);
                 AS2.PlayOneShot(guitar_c2_sharp);
                 AS4.PlayOneShot(guitar_e2);
             }

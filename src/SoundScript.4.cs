@@ -808,7 +808,7 @@ public partial class SoundScript : MonoBehaviour
 
 		else if (CodeManager.GetComponent<codeScript>().up_btn_int == 6)
 		{
-			// Every chord in this block contains piano_a1, except branches 4, 10 and 11, which
+			// Every chord in this block contains piano_a1, except branches 10 and 11, which
 			// contain piano_a2.
 			if (CodeManager.GetComponent<codeScript>().under_btn_int == 1)
 			{
@@ -833,7 +833,7 @@ public partial class SoundScript : MonoBehaviour
 			{
 				AS4.PlayOneShot(piano_e1);
 				AS3.PlayOneShot(piano_g1_sharp);
-				AS1.PlayOneShot(piano_a2);
+				AS1.PlayOneShot(piano_a1);
 				AS2.PlayOneShot(piano_c2_sharp);
 			}
 			else if (CodeManager.GetComponent<codeScript>().under_btn_int == 5)

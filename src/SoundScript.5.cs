@@ -253,7 +253,7 @@ public partial class SoundScript : MonoBehaviour
                AS4.PlayOneShot(piano_d1);
                AS1.PlayOneShot(piano_e1);
                AS2.PlayOneShot(piano_g1_sharp);
-               AS3.PlayOneShot(piano_c1);
+               AS3.PlayOneShot(piano_c2);
 			}
 			
 			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 9)
@@ -815,7 +815,7 @@ public partial class SoundScript : MonoBehaviour
 			else if(CodeManager.GetComponent<codeScript>().under_btn_int == 4)
 			{
                AS3.PlayOneShot(piano_g1_sharp);
-               AS1.PlayOneShot(piano_a2);
+               AS1.PlayOneShot(piano_a1);
                AS2.PlayOneShot(piano_c2_sharp);
                AS4.PlayOneShot(piano_e2);
 			}

@@ -860,7 +860,7 @@ public partial class StringsScript : MonoBehaviour
             {
                 AS4.PlayOneShot(strings_e1);
                 AS3.PlayOneShot(strings_g1_sharp);
-                AS1.PlayOneShot(strings_a2);
+                AS1.PlayOneShot(strings_a1);
                 AS2.PlayOneShot(strings_c2_sharp);
             }
             else if (CodeManager.GetComponent<codeScript>().under_btn_int == 5)

@@ -187,7 +187,7 @@ public partial class StringsScript : MonoBehaviour {
 					AS4.PlayOneShot (strings_d1);
 					AS1.PlayOneShot (strings_e1);
 					AS2.PlayOneShot (strings_g1_sharp);
-					AS3.PlayOneShot (strings_c1);
+					AS3.PlayOneShot (strings_c2);
 				}
 				else if(CodeManager.GetComponent<codeScript>().under_btn_int==9){
 					AS4.PlayOneShot (strings_d1_sharp);
@@ -603,7 +603,7 @@ public partial class StringsScript : MonoBehaviour {
 
 				else if (CodeManager.GetComponent<codeScript>().up_btn_int==6){
 					// Case 1 is an empty block. Every sounding case includes an A sample, usually
-					// A1; cases 4 and 19 use A2.
+					// A1; case 19 uses A2.
 					if (CodeManager.GetComponent<codeScript>().under_btn_int==1){
 					} else if(CodeManager.GetComponent<codeScript>().under_btn_int==3){
 						AS3.PlayOneShot (strings_g1);
@@ -613,7 +613,7 @@ public partial class StringsScript : MonoBehaviour {
 
 					} else if(CodeManager.GetComponent<codeScript>().under_btn_int==4){
 						AS3.PlayOneShot (strings_g1_sharp);
-						AS1.PlayOneShot (strings_a2);
+						AS1.PlayOneShot (strings_a1);
 						AS2.PlayOneShot (strings_c2_sharp);
 						AS4.PlayOneShot (strings_e2);
 
