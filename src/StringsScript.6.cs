@@ -7,11 +7,6 @@ using UnityEngine;
 public partial class StringsScript : MonoBehaviour {
 
 	/// <summary>
-	/// Suffix 1 marks the lower octave and 2 the upper one; every chord draws its four clips from
-	/// this set.
-	/// </summary>
-
-	/// <summary>
 	/// Only under_btn_int == 20 produces sound; any other type, or a root value with no branch
 	/// here, returns silently.
 	/// </summary>

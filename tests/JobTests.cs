@@ -8,16 +8,15 @@ public class JobTests
     public void InstrumentChoiceSetsTheImagesAndIsRestoredByTheNextStart()
     {
         var switcher = Program.BuildScene();
+        var guitarImages = new[] { "Image_Switch s2", "ImageBack_Switch_1 back_instImg_g1", "ImageBack_Switch_2 back_instImg_g2", "ImageBack_Switch_3 back_instImg_g3" };
 
         Assert.Equal(new[] { "Image_Switch s3", "ImageBack_Switch_1 back_instImg_s1", "ImageBack_Switch_2 back_instImg_s2", "ImageBack_Switch_3 back_instImg_s3" },
             Scene.Printed(switcher.Switch_Strings));
-        Assert.Equal(new[] { "Image_Switch s2", "ImageBack_Switch_1 back_instImg_g1", "ImageBack_Switch_2 back_instImg_g2", "ImageBack_Switch_3 back_instImg_g3" },
-            Scene.Printed(switcher.Switch_Guitar));
+        Assert.Equal(guitarImages, Scene.Printed(switcher.Switch_Guitar));
         Assert.Equal(1, PlayerPrefs.GetInt("sound_int", 0));
 
         SoundSwitchScript restored = null;
-        Assert.Equal(new[] { "Image_Switch s2", "ImageBack_Switch_1 back_instImg_g1", "ImageBack_Switch_2 back_instImg_g2", "ImageBack_Switch_3 back_instImg_g3" },
-            Scene.Printed(() => restored = Program.BuildScene()));
+        Assert.Equal(guitarImages, Scene.Printed(() => restored = Program.BuildScene()));
         restored.CodeManager.GetComponent<codeScript>().up_btn_int = 1;
         restored.CodeManager.GetComponent<codeScript>().under_btn_int = 1;
         Assert.Equal(new[] { "AS1 guitar_c1", "AS2 guitar_e1", "AS3 guitar_g1" }, Scene.Printed(restored.SoundPlay_1));
