@@ -41,26 +41,24 @@ public class SoundSwitchScript : MonoBehaviour
         sound_int = PlayerPrefs.GetInt("sound_int", 0);
         if (sound_int == 0)
         {
-            // Image_Switch is already an Image, so GetComponent<Image>() returns the Image
-            // component on that same GameObject.
-            Image_Switch.GetComponent<Image>().sprite = s1;
-            ImageBack_Switch_1.GetComponent<Image>().sprite = back_instImg_p1;
-            ImageBack_Switch_2.GetComponent<Image>().sprite = back_instImg_p2;
-            ImageBack_Switch_3.GetComponent<Image>().sprite = back_instImg_p3;
+            Image_Switch.sprite = s1;
+            ImageBack_Switch_1.sprite = back_instImg_p1;
+            ImageBack_Switch_2.sprite = back_instImg_p2;
+            ImageBack_Switch_3.sprite = back_instImg_p3;
         }
         else if (sound_int == 1)
         {
-            Image_Switch.GetComponent<Image>().sprite = s2;
-            ImageBack_Switch_1.GetComponent<Image>().sprite = back_instImg_g1;
-            ImageBack_Switch_2.GetComponent<Image>().sprite = back_instImg_g2;
-            ImageBack_Switch_3.GetComponent<Image>().sprite = back_instImg_g3;
+            Image_Switch.sprite = s2;
+            ImageBack_Switch_1.sprite = back_instImg_g1;
+            ImageBack_Switch_2.sprite = back_instImg_g2;
+            ImageBack_Switch_3.sprite = back_instImg_g3;
         }
         else if(sound_int == 2)
         {
-            Image_Switch.GetComponent<Image>().sprite = s3;
-            ImageBack_Switch_1.GetComponent<Image>().sprite = back_instImg_s1;
-            ImageBack_Switch_2.GetComponent<Image>().sprite = back_instImg_s2;
-            ImageBack_Switch_3.GetComponent<Image>().sprite = back_instImg_s3;
+            Image_Switch.sprite = s3;
+            ImageBack_Switch_1.sprite = back_instImg_s1;
+            ImageBack_Switch_2.sprite = back_instImg_s2;
+            ImageBack_Switch_3.sprite = back_instImg_s3;
         }
 
 
@@ -78,34 +76,34 @@ public class SoundSwitchScript : MonoBehaviour
     /// </summary>
     public void Switch_Piano()
     {
-        Image_Switch.GetComponent<Image>().sprite = s1;
+        Image_Switch.sprite = s1;
         PlayerPrefs.SetInt("sound_int", 0);
         PlayerPrefs.Save();
-        ImageBack_Switch_1.GetComponent<Image>().sprite = back_instImg_p1;
-        ImageBack_Switch_2.GetComponent<Image>().sprite = back_instImg_p2;
-        ImageBack_Switch_3.GetComponent<Image>().sprite = back_instImg_p3;
+        ImageBack_Switch_1.sprite = back_instImg_p1;
+        ImageBack_Switch_2.sprite = back_instImg_p2;
+        ImageBack_Switch_3.sprite = back_instImg_p3;
         // sound_int is changed last, but nothing reads it between these lines, so the new
         // instrument takes effect for the next SoundPlay call.
         sound_int = 0;
     }
     public void Switch_Guitar()
     {
-        Image_Switch.GetComponent<Image>().sprite = s2;
+        Image_Switch.sprite = s2;
         PlayerPrefs.SetInt("sound_int", 1);
         PlayerPrefs.Save();
-        ImageBack_Switch_1.GetComponent<Image>().sprite = back_instImg_g1;
-        ImageBack_Switch_2.GetComponent<Image>().sprite = back_instImg_g2;
-        ImageBack_Switch_3.GetComponent<Image>().sprite = back_instImg_g3;
+        ImageBack_Switch_1.sprite = back_instImg_g1;
+        ImageBack_Switch_2.sprite = back_instImg_g2;
+        ImageBack_Switch_3.sprite = back_instImg_g3;
         sound_int = 1;
     }
     public void Switch_Strings()
     {
-        Image_Switch.GetComponent<Image>().sprite = s3;
+        Image_Switch.sprite = s3;
         PlayerPrefs.SetInt("sound_int", 2);
         PlayerPrefs.Save();
-        ImageBack_Switch_1.GetComponent<Image>().sprite = back_instImg_s1;
-        ImageBack_Switch_2.GetComponent<Image>().sprite = back_instImg_s2;
-        ImageBack_Switch_3.GetComponent<Image>().sprite = back_instImg_s3;
+        ImageBack_Switch_1.sprite = back_instImg_s1;
+        ImageBack_Switch_2.sprite = back_instImg_s2;
+        ImageBack_Switch_3.sprite = back_instImg_s3;
         sound_int = 2;
     }
 
