@@ -6,11 +6,11 @@ public partial class PlayScript : MonoBehaviour
 {
     // 画像をインスペクタで設定できるようにする
 
-    public GameObject Image_1;
     /// <summary>
     /// Each image field stays null until assigned in the Inspector; nothing here assigns or checks
     /// them.
     /// </summary>
+    public GameObject Image_1;
     public GameObject Image_2;
     public GameObject Image_3;
     public GameObject Image_4;

@@ -3,8 +3,8 @@ using UnityEngine;
 public partial class SoundScript : MonoBehaviour {
 
 	/// <summary>
-	/// Five separate sources let up to five clips sound at once; PlayOneShot is not used here, so a
-	/// clip started on a busy source replaces the note already playing there.
+	/// Five separate sources let up to five clips sound at once; a note started on one source does
+	/// not cut off a note still ringing on another.
 	/// </summary>
 	public AudioSource AS1;
 	public AudioSource AS2;

@@ -4,11 +4,11 @@ using UnityEngine.UI;
 public partial class StringsScript : MonoBehaviour
 {
     //Declare five audio sources
-	public AudioSource AS1;
 	/// <summary>
 	/// AS1 to AS5 are separate serialized slots that the Inspector fills one by one, so nothing
 	/// here limits how many notes sound at once.
 	/// </summary>
+	public AudioSource AS1;
 	public AudioSource AS2;
 	public AudioSource AS3;
 	public AudioSource AS4;
